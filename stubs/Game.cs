@@ -17,10 +17,10 @@ namespace BepInEx
     public class BepInPlugin : Attribute { public BepInPlugin(string guid, string name, string version) { } }
     public class BepInDependency : Attribute { public BepInDependency(string guid, DependencyFlags flags) { } public enum DependencyFlags { HardDependency } }
 }
+namespace RoR2.UI { }
 namespace UnityEngine.UI { }
 namespace RoR2
 {
-    namespace UI { }
     public class BossGroup { }
     public class TeleporterInteraction
     {
@@ -29,4 +29,7 @@ namespace RoR2
         public static implicit operator bool(TeleporterInteraction teleporter) => teleporter != null;
     }
 }
-namespace On.RoR2 { public static class BossGroup { public static Action<Action<global::RoR2.BossGroup>, global::RoR2.BossGroup> OnDefeatedServer; } }
+namespace On.RoR2
+{
+    public static class BossGroup { public static Action<Action<global::RoR2.BossGroup>, global::RoR2.BossGroup> OnDefeatedServer; }
+}
